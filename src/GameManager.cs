@@ -1,0 +1,8 @@
+public class GameManager
+{
+	public static string package;
+	public static void SetPackage(string package)
+	{
+		GameManager.package = package;
+	}
+}

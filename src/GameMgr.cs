@@ -1,0 +1,8 @@
+public class GameMgr
+{
+	public static GameMgr Instance;
+	public GameMgr()
+	{
+		Instance = this;
+	}
+}

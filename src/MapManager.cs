@@ -1,0 +1,8 @@
+public class MapManager
+{
+	public static MapManager Instance;
+	public MapManager()
+	{
+		Instance = this;
+	}
+}
