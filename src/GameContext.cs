@@ -8,7 +8,7 @@ public class GameContext : MonoBehaviour
 	private void Awake()
 	{
 		// Stops the phone screen dimming during play without touch input.
-		Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// Any later copy destroys its own GameObject and returns, so the setup below runs only for
 		// the first instance.
 		if (gameContext)
